@@ -18,8 +18,8 @@ namespace Astorino_app
         astorino.retVal joint_pos = new astorino.retVal();
         astorino.retVal isInHome = new astorino.retVal();
         /// <summary>
-        /// Every handler acts only while this is 0, so 0xFF keeps them refusing until the first
-        /// Connect returns 0.
+        /// Every handler acts only while this is 0, so 0xFF keeps them refusing until Connect
+        /// returns 0, and again after Disconnect.
         /// </summary>
         byte status = 0xFF;
         public Form1()
@@ -120,6 +120,10 @@ namespace Astorino_app
                 {
                     // Only a return of 0 lets the other handlers act.
                     status = r.Connect(USB_list.FirstOrDefault());
+                    if (status != 0)
+                    {
+                        throw new Exception("Connection failed!");
+                    }
                     MessageBox.Show("Connected!");
                     motor_status = r.isMotorOn();
                     // Brings the button in line with the arm's motor state at connect time.
@@ -191,6 +195,7 @@ namespace Astorino_app
                 if (status == 0)
                 {
                     r.Disconnect();
+                    status = 0xFF;
                     MessageBox.Show("Disconnected!");
                 }
                 else

@@ -135,6 +135,7 @@ namespace Astorino_app.Tests
             Click("connect_button_Click");
             Assert.Equal(new[] { "Disconnected!" }, Click("disconnect_button_Click"));
             Assert.Equal(0, Robot.isMotorOn().iVal);
+            Assert.Equal(new[] { "There is no connection!" }, Click("Motor_on_off_Click"));
         }
 
         [Fact]
