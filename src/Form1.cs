@@ -104,6 +104,11 @@ namespace Astorino_app
                     error_form my_error_Form = new error_form(ex.Message);
                     my_error_Form.ShowDialog();
                 }
+                else
+                {
+                    error_form my_error_Form = new error_form(ex.Message);
+                    my_error_Form.ShowDialog();
+                }
             }
         }
 
@@ -302,7 +307,12 @@ namespace Astorino_app
                     error_form my_error_Form = new error_form(ex.Message);
                     my_error_Form.ShowDialog();
                 }
-                if (ex.Message.Contains("Zeroing error!"))
+                else if (ex.Message.Contains("Zeroing error!"))
+                {
+                    error_form my_error_Form = new error_form(ex.Message);
+                    my_error_Form.ShowDialog();
+                }
+                else
                 {
                     error_form my_error_Form = new error_form(ex.Message);
                     my_error_Form.ShowDialog();

@@ -1,6 +1,7 @@
 // Stand-in for the robot library astorino_lib and the arm it drives over USB: a simulated
 // six-joint arm, with only the members that MyAstorino calls. The robot is "found" when the
-// environment variable ASTORINO_PORT names its port; unset means no robot.
+// environment variable ASTORINO_PORT names its port; unset means no robot. Unsetting it while
+// connected acts as a pulled cable: the link's calls then throw IOException.
 namespace astorino_lib
 {
     public class astorino
@@ -49,10 +50,18 @@ namespace astorino_lib
             {
                 throw new InvalidOperationException("Robot is not connected!");
             }
+            if (port != Environment.GetEnvironmentVariable("ASTORINO_PORT"))
+            {
+                throw new IOException("No answer from the robot on " + port + "!");
+            }
         }
 
         retVal answer(bool yes)
         {
+            if (port != null)
+            {
+                check_connected();
+            }
             return new retVal { iVal = port == null ? 0 : yes ? 1 : -1 };
         }
 

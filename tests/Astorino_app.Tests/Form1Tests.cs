@@ -165,6 +165,9 @@ namespace Astorino_app.Tests
             Click("Motor_on_off_Click");
             Assert.Equal(new[] { "movement_win" }, Click("zeroing_Click", () => Get<Button>("zeroing_button").BackColor == Color.Green));
             Assert.Equal(1, Robot.isZeroingDone().iVal);
+
+            Environment.SetEnvironmentVariable("ASTORINO_PORT", null);
+            Assert.Equal(new[] { "No answer from the robot on usb0!" }, Click("zeroing_Click"));
         }
 
         [Fact]
@@ -183,6 +186,9 @@ namespace Astorino_app.Tests
             Click("Motor_on_off_Click");
             Assert.Equal(new[] { "movement_win", "Robot motion failed!" }, Click("go_home_Click", () => said.Count == 2));
             Assert.Equal("10 0 0 0 0 0", Boxes);
+
+            Environment.SetEnvironmentVariable("ASTORINO_PORT", null);
+            Assert.Equal(new[] { "No answer from the robot on usb0!" }, Click("go_home_Click"));
         }
 
         [Fact]
