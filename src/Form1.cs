@@ -215,6 +215,11 @@ namespace Astorino_app
                     error_form my_error_Form = new error_form(ex.Message);
                     my_error_Form.ShowDialog();
                 }
+                else
+                {
+                    error_form my_error_Form = new error_form(ex.Message);
+                    my_error_Form.ShowDialog();
+                }
             }
         }
 
@@ -254,7 +259,12 @@ namespace Astorino_app
                     error_form my_error_Form = new error_form(ex.Message);
                     my_error_Form.ShowDialog();
                 }
-                if (ex.Message.Contains("There is no connection!"))
+                else if (ex.Message.Contains("There is no connection!"))
+                {
+                    error_form my_error_Form = new error_form(ex.Message);
+                    my_error_Form.ShowDialog();
+                }
+                else
                 {
                     error_form my_error_Form = new error_form(ex.Message);
                     my_error_Form.ShowDialog();
